@@ -1,0 +1,27 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class SetReplacementShader : MonoBehaviour
+{
+    /// <summary>
+    /// Global shader value pushed under the name "_Factor"; every shader reading "_Factor" sees the
+    /// same value.
+    /// </summary>
+    public float falloffFactor = 0.1f;
+
+    public void Start()
+    {
+        Shader.SetGlobalFloat("_Factor", falloffFactor);
+        GetComponent<Camera>().SetReplacementShader(replacementShader, "RenderType");
+    }
+
+    public void Update()
+    {
+        // Pushed again every frame so edits to falloffFactor while running reach the shaders.
+        Shader.SetGlobalFloat("_Factor", falloffFactor);
+    }
+
+    public void Main()
+    {
+    }
+}
