@@ -8,6 +8,7 @@ public partial class SetReplacementShader : MonoBehaviour
     /// same value.
     /// </summary>
     public float falloffFactor = 0.1f;
+    public Shader replacementShader;
 
     public void Start()
     {
