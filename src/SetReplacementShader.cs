@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class SetReplacementShader : MonoBehaviour
+public class SetReplacementShader : MonoBehaviour
 {
     /// <summary>
     /// Global shader value pushed under the name "_Factor"; every shader reading "_Factor" sees the
